@@ -40,7 +40,7 @@ namespace GeneXus.Http
 		// The grid row whose hidden fields are being sent; null outside a row.
 		public GXWebRow SendingGridRow { get; private set; }
 
-		public void ajax_rsp_assign_prop(string componentPrefix, bool sendAlways, string control, string property, string value)
+		public void ajax_rsp_assign_prop(string componentPrefix, bool flag, string control, string property, string value)
 		{
 			context.WriteLine("property\t" + componentPrefix + control + "\t" + property + "\t\"" + value + "\"");
 		}

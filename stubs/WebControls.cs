@@ -34,7 +34,7 @@ namespace GeneXus.WebControls
 		}
 
 		// The properties of a cell: [0] internal name, [1] value, [2] formatted value, [15] enabled.
-		public void AddColumnProperties(string controlType, int valueIndex, bool ajaxCall, object[] properties)
+		public void AddColumnProperties(string controlType, int flag, bool ajaxCall, object[] properties)
 		{
 			Lines.Add("cell\t" + properties[0] + "\t\"" + properties[1] + "\"\t\"" + properties[2] + "\"\t" + properties[15]);
 		}
