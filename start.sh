@@ -22,7 +22,7 @@ http {
 		location / {
 			include /etc/nginx/fastcgi_params;
 			fastcgi_param PATH_INFO "";
-			fastcgi_param SCRIPT_FILENAME $root/web\$fastcgi_script_name;
+			fastcgi_param SCRIPT_FILENAME "$root/web\$fastcgi_script_name";
 			fastcgi_pass 127.0.0.1:9000;
 		}
 	}
