@@ -52,7 +52,9 @@ namespace GeneXus.Utils
 			{
 				text[i] = ' ';
 			}
-			return (value < 0 ? "-" : "") + new string(text) + (decimals > 0 ? "." + digits[1] : "");
+			string shown = new string(text) + (decimals > 0 ? "." + digits[1] : "");
+			// A negative number's sign stands just before its first digit.
+			return value < 0 ? ("-" + shown.TrimStart(' ')).PadLeft(shown.Length) : shown;
 		}
 
 		public string DToC(DateTime date, int format, string separator)

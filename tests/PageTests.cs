@@ -23,7 +23,7 @@ public class PageTests : facturaelectronica
 			new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "facturaelectronica.sql")) +
 				"INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocSerie, FETOTMntTotal, FEIDDocFchEmis, FEFacturaEnUso, FEPDF, FEPDFName)" +
 				" VALUES (1, '2026-12-14', 1, 'A', 1500.50, '2026-12-10', 1, x'25504446', 'f.pdf'), (1, '2026-12-14', 2, 'B', 0, '2026-12-14', 0, x'', '');" +
-				"INSERT INTO FacturaElectronicaDscRcgGlobal VALUES (1, '2026-12-14', 1, 1, 'D', 1, 5, 'Pronto pago', 120.5, 3), (1, '2026-12-14', 1, 2, 'R', 2, 12, 'Flete', 0, 1);",
+				"INSERT INTO FacturaElectronicaDscRcgGlobal VALUES (1, '2026-12-14', 1, 1, 'D', 1, 5, 'Pronto pago', 120.5, 3), (1, '2026-12-14', 1, 2, 'R', 2, 12, 'Flete', -35, 1);",
 				connection).ExecuteNonQuery();
 		}
 	}
@@ -70,7 +70,8 @@ public class PageTests : facturaelectronica
 		Assert.Contains("cell\tDRGNROLINDR_0001\t\"1\"\t\"1\"\t1", lines);
 		Assert.Contains("cell\tDRGVALORDR_0001\t\"120,50\"\t\"120.50\"\t1", lines);
 		Assert.Contains("cell\tDRGGLOSADR_0002\t\"Flete\"\t\"\"\t1", lines);
-		Assert.Contains("hidden\tZ88DRGValorDR_0002\t\"0,00\"", lines);
+		Assert.Contains("cell\tDRGVALORDR_0002\t\"-35,00\"\t\"-35.00\"\t1", lines);
+		Assert.Contains("hidden\tZ88DRGValorDR_0002\t\"-35,00\"", lines);
 		Assert.Contains("hidden\tnRcdExists_82_0002\t\"1\"", lines);
 		Assert.Contains("hidden\tvMODE_0001\t\"DSP\"", lines);
 		Assert.Contains("hidden\tvFEFECHAALTA_0002\t\"12/14/2026\"", lines);
