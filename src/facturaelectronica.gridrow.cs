@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             }
             // Header style always uses white for data rows, while the class suffix is always
             // "Odd".
-            subGridfacturaelectronica_dscrcgglobal_Backcolor = (int)(0xFFFFFF);
+            subGridfacturaelectronica_dscrcgglobal_Backcolor = 0xFFFFFF;
          }
          else if ( subGridfacturaelectronica_dscrcgglobal_Backcolorstyle == 3 )
          {
@@ -67,9 +67,9 @@ namespace GeneXus.Programs {
             // Report style alternates by row index: even indices get colour 0x0 and the "Even"
             // suffix, odd indices get white and the "Odd" suffix, so row 4 is "Even" and row 5 is
             // "Odd".
-            if ( ((int)((nGXsfl_548_idx) % (2))) == 0 )
+            if ( nGXsfl_548_idx % 2 == 0 )
             {
-               subGridfacturaelectronica_dscrcgglobal_Backcolor = (int)(0x0);
+               subGridfacturaelectronica_dscrcgglobal_Backcolor = 0x0;
                if ( StringUtil.StrCmp(subGridfacturaelectronica_dscrcgglobal_Class, "") != 0 )
                {
                   subGridfacturaelectronica_dscrcgglobal_Linesclass = subGridfacturaelectronica_dscrcgglobal_Class+"Even";
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               subGridfacturaelectronica_dscrcgglobal_Backcolor = (int)(0xFFFFFF);
+               subGridfacturaelectronica_dscrcgglobal_Backcolor = 0xFFFFFF;
                if ( StringUtil.StrCmp(subGridfacturaelectronica_dscrcgglobal_Class, "") != 0 )
                {
                   subGridfacturaelectronica_dscrcgglobal_Linesclass = subGridfacturaelectronica_dscrcgglobal_Class+"Odd";
@@ -95,13 +95,13 @@ namespace GeneXus.Programs {
          // The line number is sent both as a raw value (2 digits, no decimals) and as a display
          // value with picture "Z9", where the leading digit is blank when zero, so 7 shows as " 7"
          // before trimming; onblur validates it as an integer.
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGNroLinDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A83DRGNroLinDR), 2, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A83DRGNroLinDR), "Z9")),TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(549);\"",""+""+""+""+""+"","","","","",edtDRGNroLinDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGNroLinDR_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,(bool)true,"","right"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGNroLinDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A83DRGNroLinDR), 2, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A83DRGNroLinDR), "Z9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(549);\"","","","","","",edtDRGNroLinDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGNroLinDR_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,true,"","right"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 550,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGTpoMovDR_Internalname,StringUtil.RTrim( A84DRGTpoMovDR),"",TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(550);\"",""+""+""+""+""+"","","","","",edtDRGTpoMovDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGTpoMovDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)-1,(bool)true,"","left"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGTpoMovDR_Internalname,StringUtil.RTrim( A84DRGTpoMovDR),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(550);\"","","","","","",edtDRGTpoMovDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGTpoMovDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)-1,true,"","left"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 551,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
@@ -109,19 +109,19 @@ namespace GeneXus.Programs {
          ROClassString = ClassString;
          // When the cell is disabled the formatted value keeps its padding instead of being
          // left-trimmed, so read-only cells show the picture's full width.
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGTpoDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A85DRGTpoDR), 1, 0, ",", "")),((edtDRGTpoDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A85DRGTpoDR), "9")) : context.localUtil.Format( (decimal)(A85DRGTpoDR), "9")),TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(551);\"",""+""+""+""+""+"","","","","",edtDRGTpoDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGTpoDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,(bool)true,"","right"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGTpoDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A85DRGTpoDR), 1, 0, ",", "")),((edtDRGTpoDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A85DRGTpoDR), "9")) : context.localUtil.Format( (decimal)(A85DRGTpoDR), "9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(551);\"","","","","","",edtDRGTpoDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGTpoDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,true,"","right"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 552,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGCodDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A86DRGCodDR), 3, 0, ",", "")),((edtDRGCodDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A86DRGCodDR), "ZZ9")) : context.localUtil.Format( (decimal)(A86DRGCodDR), "ZZ9")),TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(552);\"",""+""+""+""+""+"","","","","",edtDRGCodDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGCodDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,(bool)true,"","right"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGCodDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A86DRGCodDR), 3, 0, ",", "")),((edtDRGCodDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A86DRGCodDR), "ZZ9")) : context.localUtil.Format( (decimal)(A86DRGCodDR), "ZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(552);\"","","","","","",edtDRGCodDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGCodDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,true,"","right"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 553,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGGlosaDR_Internalname,StringUtil.RTrim( A87DRGGlosaDR),"",TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(553);\"",""+""+""+""+""+"","","","","",edtDRGGlosaDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGGlosaDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)-1,(bool)true,"","left"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGGlosaDR_Internalname,StringUtil.RTrim( A87DRGGlosaDR),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(553);\"","","","","","",edtDRGGlosaDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGGlosaDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)-1,true,"","left"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 554,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
@@ -130,14 +130,14 @@ namespace GeneXus.Programs {
          // The amount allows 18 digits with 2 decimals, and its picture "ZZZZZZZZZZZZZZ9.99"
          // always shows at least one integer digit, so zero renders as "0.00"; client validation
          // accepts '.' as decimal and ',' as thousands separator.
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGValorDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A88DRGValorDR, 18, 2, ",", "")),((edtDRGValorDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99")) : context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99")),TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, '.',',','2');"+";gx.evt.onblur(554);\"",""+""+""+""+""+"","","","","",edtDRGValorDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGValorDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,(bool)true,"","right"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGValorDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A88DRGValorDR, 18, 2, ",", "")),((edtDRGValorDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99")) : context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(554);\"","","","","","",edtDRGValorDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGValorDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,true,"","right"});
          /* Subfile cell */
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_82_" + sGXsfl_548_idx + "',1);\" " + " onfocus=\"gx.evt.onfocus(this, 555,'',false,'"+sGXsfl_548_idx+"',548)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          // The invoicing indicator is formatted with up to 4 digits through picture "ZZZ9".
-         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGIndFactDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A89DRGIndFactDR), 4, 0, ",", "")),((edtDRGIndFactDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A89DRGIndFactDR), "ZZZ9")) : context.localUtil.Format( (decimal)(A89DRGIndFactDR), "ZZZ9")),TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(555);\"",""+""+""+""+""+"","","","","",edtDRGIndFactDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGIndFactDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,(bool)true,"","right"});
+         Gridfacturaelectronica_dscrcgglobalRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDRGIndFactDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A89DRGIndFactDR), 4, 0, ",", "")),((edtDRGIndFactDR_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A89DRGIndFactDR), "ZZZ9")) : context.localUtil.Format( (decimal)(A89DRGIndFactDR), "ZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(555);\"","","","","","",edtDRGIndFactDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtDRGIndFactDR_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)548,(short)1,(short)-1,(short)0,true,"","right"});
          // Marks the start of the hidden fields that belong to this row, so in Ajax mode they are
          // sent together with it; the matching call with null closes the row.
          context.httpAjaxContext.ajax_sending_grid_row(Gridfacturaelectronica_dscrcgglobalRow);

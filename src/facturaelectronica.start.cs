@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 			nRcdExists_82 = 1 ;
 			nIsMod_82 = 0 ;
 			nRcdDeleted_82 = 0 ;
-			nGXsfl_548_idx = (int)(nGXsfl_548_idx+1) ;
+			nGXsfl_548_idx = nGXsfl_548_idx + 1 ;
 			sGXsfl_548_idx = nGXsfl_548_idx.ToString("0000") ;
 			edtDRGNroLinDR_Internalname = "DRGNROLINDR_" + sGXsfl_548_idx ;
 			edtDRGTpoMovDR_Internalname = "DRGTPOMOVDR_" + sGXsfl_548_idx ;
