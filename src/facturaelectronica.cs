@@ -328,8 +328,8 @@ namespace GeneXus.Programs
 				Z513FEFacturaEnUso = A513FEFacturaEnUso ;
 				Z542FEFacturaEstacionTrabajo = A542FEFacturaEstacionTrabajo ;
 				Z543FEFacturaUsuarioGenera = A543FEFacturaUsuarioGenera ;
-				// The QR image and PDF names and types are paired with their contents at 412 and
-				// 282. They are copied together so that a full refresh leaves each content
+				// The QR image and PDF names and types are paired with their contents (Z314FEQRImage
+				// and Z420FEPDF). They are copied together so that a full refresh leaves each content
 				// consistent with its name and type.
 				Z315FEQRImageName = A315FEQRImageName ;
 				Z422FEPDFType = A422FEPDFType ;
